@@ -1,0 +1,28 @@
+namespace VimApi_803
+{
+
+
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "urn:vim25")]
+    public class UninstallHostPatch_TaskResponse
+    {
+
+        private ManagedObjectReference returnvalField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public ManagedObjectReference returnval
+        {
+            get
+            {
+                return this.returnvalField;
+            }
+            set
+            {
+                this.returnvalField = value;
+            }
+        }
+    }
+}
