@@ -46,7 +46,9 @@ namespace EvteTo.Binding.Wcf
 
 			if (serializer == null)
 			{
-				var xel = XElement.Load(faultReader);
+				// The reader goes on after the fault element (to the end of <detail>), so read that element alone.
+				faultReader.MoveToContent();
+				var xel = (XElement)XNode.ReadFrom(faultReader);
 				var typeAttr = xel.Attribute(XName.Get("type",
 					"http://www.w3.org/2001/XMLSchema-instance"));
 				var methodFaultName = $"{typeof(TFault).Namespace}.{typeAttr.Value}";
