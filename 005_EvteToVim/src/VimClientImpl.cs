@@ -24,7 +24,8 @@ namespace EvteTo.Vim
 		public bool IgnoreServerCertificateErrors { get; set; }
 
 		/// <summary>
-		/// Timeout of each call in milliseconds; zero or less waits without limit.
+		/// Timeout of each call in milliseconds; zero or less waits without limit, and so does
+		/// int.MaxValue, what a larger timeout in seconds gives when converted (WCF refuses it).
 		/// </summary>
 		public int ServiceTimeout { get; set; }
 
@@ -37,7 +38,7 @@ namespace EvteTo.Vim
 			var factory = new ClientFactory
 			{
 				Url = url,
-				Timeout = ServiceTimeout,
+				Timeout = ServiceTimeout == int.MaxValue ? 0 : ServiceTimeout,
 				IgnoreServerCertificateErrors = IgnoreServerCertificateErrors
 			};
 			VimService = factory.CreateChannel<VimPortType>();
