@@ -35,7 +35,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.HttpServices.Implementation
         /// Stays null until the first call succeeds in logging in. It is only fetched again while
         /// it is null or empty.
         /// </summary>
-        private string? _sessionToken = null;
+        protected string? _sessionToken = null;
         private readonly IHttpClientFactory _httpClientFactory;
         private readonly ILogger<VSphereApiHttpService> _logger;
         private readonly TimeSpan _defaultTimeout = TimeSpan.FromSeconds(30);
@@ -106,7 +106,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.HttpServices.Implementation
             return new Category {Id = categoryId, Name = categoryName};
         }
 
-        private async Task InitToken(RequestData requestData)
+        protected async Task InitToken(RequestData requestData)
         {
             // This check must run before every call, because each request sends _sessionToken as
             // its session header.
@@ -152,7 +152,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.HttpServices.Implementation
             return await webClient.PostAsync(uri, content, cts.Token);
         }
 
-        private HttpClient GetClient(RequestData requestData)
+        protected virtual HttpClient GetClient(RequestData requestData)
         {
             // A name with no registered configuration yields an unconfigured client.
             return requestData.Insecure
