@@ -2,6 +2,7 @@ using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Text;
+using System.Xml;
 using EvteTo.Binding.Wcf;
 using Xunit;
 
@@ -93,5 +94,21 @@ public class ClientFactoryTests
 
         var ex = Assert.Throws<ArgumentException>(() => factory.CreateChannel<IEcho>());
         Assert.Equal("Url scheme 'ftp' is not supported.", ex.Message);
+    }
+
+    [Fact]
+    public void Fault_detail_of_a_type_without_a_class_is_read_as_the_base_fault()
+    {
+        const string detail = "<detail><FooFault xmlns=\"urn:vim25\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:type=\"Foo\"/></detail>";
+        Func<XmlReader> atDetailContents = () =>
+        {
+            var reader = XmlReader.Create(new StringReader(detail));
+            reader.ReadStartElement("detail");
+            return reader;
+        };
+
+        var fault = FaultUtility.GetMethodFault<VimApi_803.MethodFault>(atDetailContents, null);
+
+        Assert.Equal(typeof(VimApi_803.MethodFault), fault.GetType());
     }
 }

@@ -67,6 +67,19 @@ public class EventsDataFlowTests
     }
 
     [Fact]
+    public async Task Run_with_no_newer_event_keeps_the_position_and_pushes_nothing()
+    {
+        var task = PluginHost.Task(_stub, "events-none");
+        task["LastEventId"] = 1007L;
+        task["LastEventDateTime"] = new DateTime(2026, 12, 1, 11, 30, 0, DateTimeKind.Utc);
+
+        var result = await Run(task);
+
+        Assert.Equal(1007L, result["LastEventId"]);
+        Assert.Empty(_stub.PushesTo("events-none"));
+    }
+
+    [Fact]
     public async Task Task_without_a_required_variable_is_not_configured()
     {
         foreach (var name in new[] { "ApiUri", "Login", "Password", "StreamKey" })

@@ -15,7 +15,6 @@ public class ViewModelsProfile : IRegister
     {
         Map<Datacenter, DatacenterViewModel>(config);
         Map<ComputeResource, ClusterViewModel>(config);
-        Map<ClusterComputeResource, ClusterViewModel>(config);
         Map<HostSystem, HostViewModel>(config);
         Map<VirtualMachine, VirtualMachineViewModel>(config);
         Map<Datastore, DatastoreViewModel>(config);
