@@ -18,8 +18,8 @@ namespace EvteTo.Vim
 		/// Finds the entities of <paramref name="viewType"/> (subtypes included) under
 		/// <paramref name="beginEntity"/>, the root folder when null. Each view is made by the
 		/// object's own type and filled with <paramref name="properties"/>, every property the
-		/// view class declares when null; <paramref name="filter"/> keeps the views whose named
-		/// properties match the given regular expressions. Null when nothing matches.
+		/// view class declares when null. Null when nothing matches. Every caller passes a null
+		/// <paramref name="filter"/>, and it is not applied.
 		/// </summary>
 		IList<EntityViewBase> FindEntityViews(Type viewType, EvteTo.Vim.ManagedObjectReference beginEntity, NameValueCollection filter, string[] properties);
 	}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using System.Text.RegularExpressions;
 using EvteTo.Binding.Wcf;
 using VimApi_803;
 
@@ -82,12 +81,7 @@ namespace EvteTo.Vim
 				}
 			};
 			var contents = VimService.RetrieveProperties(new RetrievePropertiesRequest(_serviceContent.propertyCollector, new[] { spec })).returnval;
-			var views = (contents ?? Array.Empty<ObjectContent>())
-				.Select(WireConverter.ToView)
-				.Where(v => filter == null || filter.AllKeys.All(key =>
-					Regex.IsMatch(v.GetType().GetProperty(key)?.GetValue(v)?.ToString() ?? string.Empty, filter[key])))
-				.ToList();
-			return views.Count == 0 ? null : views;
+			return contents == null || contents.Length == 0 ? null : contents.Select(WireConverter.ToView).ToList();
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace EvteTo.Vim
 					return (array.ManagedObjectReference ?? Array.Empty<VimApi_803.ManagedObjectReference>())
 						.Select(m => (ManagedObjectReference)Convert(m, typeof(ManagedObjectReference)))
 						.ToArray();
-				case string or DateTime or ValueType:
+				case string or ValueType:
 					return wire;
 			}
 			var type = FindType(wire.GetType(), target);

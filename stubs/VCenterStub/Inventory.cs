@@ -26,9 +26,9 @@ public class Inventory
 
     public bool IsValidUser(string name, string password) => Users.Any(u => u.Name == name && u.Password == password);
 
-    /// <summary>The objects of one of the types under the container: its children, or everything below it.</summary>
-    public List<InventoryObject> Under(string containerId, IEnumerable<string> types, bool recursive) =>
-        Objects.Where(o => types.Any(t => IsA(o.Type, t)) && (recursive ? Ancestors(o).Contains(containerId) : o.Parent == containerId)).ToList();
+    /// <summary>The objects of one of the types anywhere below the container.</summary>
+    public List<InventoryObject> Under(string containerId, IEnumerable<string> types) =>
+        Objects.Where(o => types.Any(t => IsA(o.Type, t)) && Ancestors(o).Contains(containerId)).ToList();
 
     private IEnumerable<string> Ancestors(InventoryObject item)
     {
@@ -37,7 +37,7 @@ public class Inventory
     }
 
     public static bool IsA(string type, string wanted) =>
-        type == wanted || wanted == "ManagedEntity" || (type == "ClusterComputeResource" && wanted == "ComputeResource");
+        type == wanted || (type == "ClusterComputeResource" && wanted == "ComputeResource");
 }
 
 public class User

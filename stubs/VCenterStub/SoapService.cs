@@ -58,7 +58,7 @@ public class SoapService
             case "CreateContainerView":
                 var view = "session[" + session.Trim('"') + "]view-" + Interlocked.Increment(ref _viewCount);
                 _views[view] = _inventory.Under((string)operation.Element(Vim + "container"),
-                    operation.Elements(Vim + "type").Select(t => t.Value), (bool)operation.Element(Vim + "recursive"));
+                    operation.Elements(Vim + "type").Select(t => t.Value));
                 return Reply(name, Ref("returnval", "ContainerView", view));
             case "RetrieveProperties":
                 return Reply(name, operation.Elements(Vim + "specSet").SelectMany(RetrieveProperties).ToArray());
@@ -72,18 +72,13 @@ public class SoapService
     private IEnumerable<XElement> RetrieveProperties(XElement spec)
     {
         var objects = spec.Elements(Vim + "objectSet").SelectMany(set =>
-        {
-            var id = (string)set.Element(Vim + "obj");
-            return _views.TryGetValue(id, out var items) ? items : new List<InventoryObject> { _inventory.Find(id) };
-        });
-        foreach (var item in objects.Where(o => o != null))
+            _views.TryGetValue((string)set.Element(Vim + "obj"), out var items) ? items : new List<InventoryObject>());
+        foreach (var item in objects)
         {
             var propSpec = spec.Elements(Vim + "propSet").FirstOrDefault(p => Inventory.IsA(item.Type, (string)p.Element(Vim + "type")));
             if (propSpec == null)
                 continue;
-            var paths = (bool?)propSpec.Element(Vim + "all") == true
-                ? new[] { "name", "parent" }.Concat(item.Refs.Keys)
-                : propSpec.Elements(Vim + "pathSet").Select(p => p.Value);
+            var paths = propSpec.Elements(Vim + "pathSet").Select(p => p.Value);
             yield return new XElement(Vim + "returnval",
                 Ref("obj", item.Type, item.Id),
                 paths.Select(path => Property(item, path)).Where(p => p != null));

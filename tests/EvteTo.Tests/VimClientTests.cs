@@ -70,13 +70,11 @@ public class VimClientTests
     }
 
     [Fact]
-    public void FindEntityViews_returns_null_when_nothing_matches_and_applies_the_filter()
+    public void FindEntityViews_returns_null_when_nothing_matches()
     {
         var client = Connect();
 
         Assert.Null(client.FindEntityViews(typeof(EvteTo.Vim.VirtualMachine), Ref("HostSystem", "host-41"), null, new[] { "Name" }));
-        var filtered = client.FindEntityViews(typeof(HostSystem), null, new() { ["Name"] = "^esx-0[12]" }, new[] { "Name" });
-        Assert.Equal(new[] { "esx-01.lab", "esx-02.lab" }, filtered.Cast<HostSystem>().Select(h => h.Name));
     }
 
     [Fact]
