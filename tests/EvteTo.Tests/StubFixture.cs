@@ -13,6 +13,8 @@ public sealed class StubFixture : IAsyncLifetime
 
     private WebApplication _app;
 
+    /// <summary>The inventory file to answer from; the shipped one when unset.</summary>
+    public string Inventory { get; init; } = Path.Combine(AppContext.BaseDirectory, "inventory.json");
     public string ServiceUri { get; private set; }
     public string CollectorUri { get; private set; }
     public Collector Collector => _app.Services.GetRequiredService<Collector>();
@@ -20,7 +22,7 @@ public sealed class StubFixture : IAsyncLifetime
     public async Task InitializeAsync()
     {
         int port = TestPorts.Free(), collectorPort = TestPorts.Free();
-        _app = Stub.Create(new[] { "--port", port.ToString(), "--collector-port", collectorPort.ToString() });
+        _app = Stub.Create(new[] { "--port", port.ToString(), "--collector-port", collectorPort.ToString(), "--inventory", Inventory });
         await _app.StartAsync();
         ServiceUri = $"127.0.0.1:{port}";
         CollectorUri = $"http://127.0.0.1:{collectorPort}/";

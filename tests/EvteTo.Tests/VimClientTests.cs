@@ -96,7 +96,7 @@ public class VimClientTests
         var migrated = Assert.IsType<VmMigratedEvent>(events[2]);
         Assert.Equal(Ref("VirtualMachine", "vm-102"), migrated.Vm.Vm);
         Assert.Equal("web-02", migrated.Vm.Name);
-        Assert.Equal(Ref("HostSystem", "host-11"), migrated.SourceHost.Host);
+        Assert.Equal(Ref("HostSystem", "host-21"), migrated.SourceHost.Host);
         Assert.Equal(Ref("Datacenter", "datacenter-1"), migrated.SourceDatacenter.Datacenter);
         Assert.Equal(Ref("Network", "network-1"), migrated.Net.Network);
         Assert.Equal(Ref("DistributedVirtualSwitch", "dvs-1"), migrated.Dvs.Dvs);

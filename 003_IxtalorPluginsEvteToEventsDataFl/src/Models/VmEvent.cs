@@ -28,6 +28,9 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Models
             Dvs = @event.Dvs?.Dvs;
             FullFormattedMessage = @event.FullFormattedMessage;
             ChangeTag = @event.ChangeTag;
+            // The event's compute resource is the target's. DRS moves a VM inside one cluster; any
+            // other migration may leave another one, which the event does not name.
+            var sourceComputeResource = @event is DrsVmMigratedEvent ? @event.ComputeResource : null;
             Vm = new VirtualMachine
             {
                 Id = @event.Vm.Vm.Value, Name = @event.Vm.Name, Type = @event.Vm.Vm.Type, Tags = tags,
@@ -36,8 +39,8 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Models
                     Id = @event.SourceHost.Host.Value, Name = @event.SourceHost.Name, Type = @event.SourceHost.Host.Type,
                     Cluster = new ComputeResource
                     {
-                        Id = @event.ComputeResource.ComputeResource.Value, Name = @event.ComputeResource.Name,
-                        Type = @event.ComputeResource.ComputeResource.Type,
+                        Id = sourceComputeResource?.ComputeResource.Value, Name = sourceComputeResource?.Name,
+                        Type = sourceComputeResource?.ComputeResource.Type,
                         Datacenter = new Datacenter
                         {
                             Id = @event.SourceDatacenter.Datacenter.Value,

@@ -50,9 +50,9 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Services.Implementation
             var eventManager = EventsHelper.GetEventManager(requestData, timeout);
             var baseFilter = GetBaseEventFilter(eventManager.Client.IsSimulator());
             baseFilter.Time = new EventFilterSpecByTime {BeginTime = lastEventDateTime};
-            baseFilter.MaxCount = MaxEventsCount;
 
-            return eventManager.QueryEvents(baseFilter).Where(x => x.Key > lastEventId).ToList();
+            // Events come newest first: the oldest MaxEventsCount are taken, so the next run goes on from them.
+            return eventManager.QueryEvents(baseFilter).Where(x => x.Key > lastEventId).TakeLast(MaxEventsCount).ToList();
         }
 
         /// <summary>
