@@ -36,8 +36,7 @@ namespace Ixtalor.Plugins.EvteToTopologySync.Services.Implementation
         }
 
         /// <summary>
-        /// Any failure, including an access refusal, is logged and turned into an empty Topology,
-        /// so callers cannot tell "nothing found" from "failed".
+        /// Any failure, including an access refusal, is logged and thrown on to the caller.
         /// </summary>
         public Topology GetTopology(RequestData data)
         {
@@ -112,7 +111,7 @@ namespace Ixtalor.Plugins.EvteToTopologySync.Services.Implementation
             catch (Exception ex)
             {
                 _logger.LogError(ex, "Failed to get topology");
-                return new Topology();
+                throw;
             }
         }
 
