@@ -99,7 +99,7 @@ namespace EvteTo.Binding.Wcf
 
 		private static MethodFaultXmlSerializer<T> Create(Type xmlSerializationReader)
 		{
-			if (_readMethodFault == null)
+			if (_readMethodFault == null || _constructor == null)
 			{
 				_readMethodFault = Array.Find(xmlSerializationReader.GetMethods(BindingFlags.NonPublic | BindingFlags.Instance),
 										 (m) => m.Name.StartsWith("Read") && m.Name.EndsWith("_MethodFault"));
