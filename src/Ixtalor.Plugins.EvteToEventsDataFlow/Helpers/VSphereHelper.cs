@@ -17,7 +17,7 @@ public static class VSphereHelper
     {
         var authValue = requestData.Login + ":" + requestData.Password;
         // Example: login "a" and password "b" give "a:b", encoded as "YTpi".
-        var authValueAsArray = Encoding.GetEncoding(28591).GetBytes(authValue);
+        var authValueAsArray = Encoding.Latin1.GetBytes(authValue);
         return Convert.ToBase64String(authValueAsArray);
     }
 
@@ -28,21 +28,21 @@ public static class VSphereHelper
         return $"https://{requestData.ServiceUri}/";
     }
 
-    public static async Task<IEnumerable<string>> ParseCategoryListIds(HttpResponseMessage responce)
+    public static async Task<IEnumerable<string>> ParseCategoryListIds(HttpResponseMessage response)
     {
-        var responseString = await responce.Content.ReadAsStringAsync();
+        var responseString = await response.Content.ReadAsStringAsync();
         // Every parser rejects an empty body before parsing, and JObject.Parse throws on text that
         // is not a JSON object.
         if (string.IsNullOrWhiteSpace(responseString))
             throw new VSphereApiException("Error while get all categories Id. Json is empty.");
 
-        var tagsToken = JObject.Parse(responseString).SelectToken("value");
-        if (tagsToken == null)
+        var categoriesToken = JObject.Parse(responseString).SelectToken("value");
+        if (categoriesToken == null)
             throw new VSphereApiException("Error while get all categories Id. \"value\" token is empty.");
 
         // Example: {"value":["a","b"]} gives ["a","b"]. If "value" deserializes to null, the
         // result is an empty list.
-        return JsonConvert.DeserializeObject<IEnumerable<string>>(tagsToken.ToString()) ?? new List<string>();
+        return JsonConvert.DeserializeObject<IEnumerable<string>>(categoriesToken.ToString()) ?? new List<string>();
     }
 
     public static async Task<string> ParseCategoryName(HttpResponseMessage response)
@@ -51,12 +51,12 @@ public static class VSphereHelper
         if (string.IsNullOrWhiteSpace(responseString))
             throw new VSphereApiException("Error while get category info. Json is empty.");
 
-        var tagToken = JObject.Parse(responseString).SelectToken("value");
-        if (tagToken == null)
+        var categoryToken = JObject.Parse(responseString).SelectToken("value");
+        if (categoryToken == null)
             throw new VSphereApiException("Error while get category info. \"value\" token is empty.");
 
         // The name is read from value.name; any other fields of the category are ignored.
-        var categoryNameToken = tagToken.SelectToken("name");
+        var categoryNameToken = categoryToken.SelectToken("name");
         if (categoryNameToken == null)
             throw new VSphereApiException("Error while get category info. \"name\" token is empty.");
 

@@ -22,7 +22,7 @@ namespace Ixtalor.Plugins.EvteToTopologySync.Services.Implementation
         /// </summary>
         private static readonly string[] _datacenterProperties = { "Name", "HostFolder" };
         private static readonly string[] _clusterProperties = { "Host", "Name", "Parent", "Datastore" };
-        private static readonly string[] _folderProperies = { "Name", "Parent" };
+        private static readonly string[] _folderProperties = { "Name", "Parent" };
         private static readonly string[] _hostProperties = { "Name", "Vm", "Datastore" };
         private static readonly string[] _vmProperties = { "Name", "Datastore" };
         private static readonly string[] _datastoreProperties = { "Name" };
@@ -47,7 +47,7 @@ namespace Ixtalor.Plugins.EvteToTopologySync.Services.Implementation
         public VimClient GetConnectedClient(EvteToConnectionOptions options)
         {
             var watch = Stopwatch.StartNew();
-            _logger.LogInformation($"Start login.");
+            _logger.LogInformation("Start login.");
 
             // When Insecure is set, certificate errors from the server are ignored.
             var client = new VimClientImpl { IgnoreServerCertificateErrors = options.Insecure, ServiceTimeout = (int)_defaultTimeout.TotalMilliseconds };
@@ -124,7 +124,7 @@ namespace Ixtalor.Plugins.EvteToTopologySync.Services.Implementation
                     typeof(Folder),
                     topologyElement?.MoRef,
                     null,
-                    _folderProperies) ?? new List<EntityViewBase>();
+                    _folderProperties) ?? new List<EntityViewBase>();
 
                 _logger.LogInformation(
                     "Loaded {FoldersCount} Folders in {Elapsed}.",

@@ -241,7 +241,7 @@ namespace Ixtalor.Plugins.EvteToTopologySync.Services.Implementation
                 return;
             }
 
-            var dt = await _topologyConverter.ConvertToViewModel(
+            var topology = await _topologyConverter.ConvertToViewModel(
                 taskParameters,
                 datacenters,
                 folders,
@@ -251,11 +251,11 @@ namespace Ixtalor.Plugins.EvteToTopologySync.Services.Implementation
                 datastores);
 
             // A missing API address is passed as an empty string rather than null.
-            var eventVm = new TopologyEvent(dt, taskParameters.ApiUri ?? string.Empty);
+            var topologyEvent = new TopologyEvent(topology, taskParameters.ApiUri ?? string.Empty);
 
             await _streamDataCollectorApiHttpService.PushEvents(
                 taskParameters.StreamKey,
-                new[] { eventVm },
+                new[] { topologyEvent },
                 taskParameters.UserspaceId);
         }
     }
