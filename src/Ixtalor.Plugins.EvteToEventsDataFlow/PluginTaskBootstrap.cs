@@ -2,6 +2,7 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Ixtalor.Plugins.Abstractions;
 using Ixtalor.Plugins.Abstractions.Models;
+using Ixtalor.Plugins.EvteToEventsDataFlow.Configuration;
 using Ixtalor.Plugins.EvteToEventsDataFlow.HttpServices;
 using Ixtalor.Plugins.EvteToEventsDataFlow.HttpServices.Implementation;
 using Ixtalor.Plugins.EvteToEventsDataFlow.Models;
@@ -31,9 +32,9 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow
             services.AddTransient<IVMwareTagService, EvteToTagService>();
             services.AddTransient<IVSphereApiHttpService, VSphereApiHttpService>();
 
-            services.AddHttpClient("evtetoEventsDataFlow-secureClient");
+            services.AddHttpClient(Constants.SecureHttpClientName);
 
-            services.AddHttpClient("evtetoEventsDataFlow-insecureClient")
+            services.AddHttpClient(Constants.InsecureHttpClientName)
                 .ConfigurePrimaryHttpMessageHandler(() => new HttpClientHandler
                     {
                         ServerCertificateCustomValidationCallback =

@@ -3,9 +3,6 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Configuration;
 public static class Constants
 {
     public const string UserspaceHeader = "X-Ixlevio-Userspace-Id";
-    /// <summary>
-    /// This is the same header name that VSphereApiHttpService writes as a literal.
-    /// </summary>
     public const string VSphereSessionHeader = "evteto-api-session-id";
 
     public const string SecureHttpClientName = "evtetoEventsDataFlow-secureClient";

@@ -1,3 +1,4 @@
+using Ixtalor.Plugins.EvteToEventsDataFlow.Configuration;
 using Ixtalor.Plugins.EvteToEventsDataFlow.Models.Tags;
 using EvteTo.Vim;
 
@@ -20,7 +21,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Models
         public VmEvent(VmMigratedEvent @event, List<TagInfo>? tags = null)
         {
             Key = @event.Key;
-            EventType = "vim.event.VmMigratedEvent";
+            EventType = Constants.EventTypes.MigratedEvent;
             ChainId = @event.ChainId;
             CreatedTime = @event.CreatedTime;
             UserName = @event.UserName;
@@ -69,7 +70,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Models
         public VmEvent(VmCreatedEvent @event, List<TagInfo>? tags = null)
         {
             Key = @event.Key;
-            EventType = "vim.event.VmCreatedEvent";
+            EventType = Constants.EventTypes.VmCreatedEvent;
             ChainId = @event.ChainId;
             CreatedTime = @event.CreatedTime;
             UserName = @event.UserName;
@@ -100,7 +101,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Models
         public VmEvent(VmRemovedEvent @event, List<TagInfo>? tags = null)
         {
             Key = @event.Key;
-            EventType = "vim.event.VmRemovedEvent";
+            EventType = Constants.EventTypes.VmRemovedEvent;
             ChainId = @event.ChainId;
             CreatedTime = @event.CreatedTime;
             UserName = @event.UserName;

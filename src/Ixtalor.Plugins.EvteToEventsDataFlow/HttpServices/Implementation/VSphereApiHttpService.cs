@@ -70,7 +70,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.HttpServices.Implementation
             using var webClient = GetClient(requestData);
             // Each factory call returns a new HttpClient, so default headers set here do not carry
             // over to other requests.
-            webClient.DefaultRequestHeaders.Add("evteto-api-session-id", _sessionToken);
+            webClient.DefaultRequestHeaders.Add(Constants.VSphereSessionHeader, _sessionToken);
 
             // Each request gets its own 30-second limit. When it runs out, GetAsync throws instead
             // of returning a response.
@@ -91,7 +91,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.HttpServices.Implementation
 
             var uri = new Uri(new Uri(VSphereHelper.GetBaseUri(requestData)), CategoryInfoApiUri + categoryId);
             using var webClient = GetClient(requestData);
-            webClient.DefaultRequestHeaders.Add("evteto-api-session-id", _sessionToken);
+            webClient.DefaultRequestHeaders.Add(Constants.VSphereSessionHeader, _sessionToken);
 
             var cts = new CancellationTokenSource(_defaultTimeout);
             var response = await webClient.GetAsync(uri, cts.Token);
@@ -140,7 +140,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.HttpServices.Implementation
         {
             var uri = new Uri(new Uri(VSphereHelper.GetBaseUri(requestData)), VmTagsApiUri);
             using var webClient = GetClient(requestData);
-            webClient.DefaultRequestHeaders.Add("evteto-api-session-id", _sessionToken);
+            webClient.DefaultRequestHeaders.Add(Constants.VSphereSessionHeader, _sessionToken);
 
             // The VM is sent as an object id with type "VirtualMachine". The response is returned
             // unchecked so the caller can test its status.

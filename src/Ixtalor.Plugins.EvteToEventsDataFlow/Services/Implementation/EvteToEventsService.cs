@@ -1,3 +1,4 @@
+using Ixtalor.Plugins.EvteToEventsDataFlow.Configuration;
 using Ixtalor.Plugins.EvteToEventsDataFlow.Extensions;
 using Ixtalor.Plugins.EvteToEventsDataFlow.Helpers;
 using Ixtalor.Plugins.EvteToEventsDataFlow.Models;
@@ -17,8 +18,8 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Services.Implementation
 
         private static readonly string[] _eventTypes =
         {
-            "vim.event.VmMigratedEvent", "vim.event.HostAddedEvent", "vim.event.HostRemovedEvent",
-            "vim.event.VmCreatedEvent", "vim.event.VmRemovedEvent", "vim.event.DrsVmMigratedEvent"
+            Constants.EventTypes.MigratedEvent, Constants.EventTypes.HostAddedEvent, Constants.EventTypes.HostRemovedEvent,
+            Constants.EventTypes.VmCreatedEvent, Constants.EventTypes.VmRemovedEvent, Constants.EventTypes.DrsVmMigratedEvent
         };
 
         /// <summary>
@@ -73,7 +74,7 @@ namespace Ixtalor.Plugins.EvteToEventsDataFlow.Services.Implementation
                     {
                         var tags = await _evteToTagService.GetTagsInfoByVmId(requestData, drsVmMigratedEvent.Vm.Vm.Value);
                         vmEvent = new VmEvent(drsVmMigratedEvent, tags)
-                            { EventType = "vim.event.DrsVmMigratedEvent" };
+                            { EventType = Constants.EventTypes.DrsVmMigratedEvent };
                         break;
                     }
                     case VmMigratedEvent vmMigratedEvent:
