@@ -133,7 +133,7 @@ namespace EvteTo.Binding.Wcf
 
 		private static CustomBinding GetBinding(TimeSpan? timeout, bool useSystemProxy, string scheme)
 		{
-			var binding = (new CustomBinding(GetWcfEncoding(), GetWcfTransport(scheme, useSystemProxy)));
+			var binding = new CustomBinding(GetWcfEncoding(), GetWcfTransport(scheme, useSystemProxy));
 			if (timeout != null)
 			{
 				binding.OpenTimeout = timeout.Value;

@@ -83,8 +83,7 @@ namespace EvteTo.Binding.Wcf
 
 			if (pregeneratedSerializerAssemblyAttribute == null) return null;
 
-			Assembly pregeneratedSerializerAssembly;
-			pregeneratedSerializerAssembly =
+			var pregeneratedSerializerAssembly =
 				pregeneratedSerializerAssemblyAttribute.AssemblyName == null
 					? contractType.GetTypeInfo().Assembly
 					: Assembly.Load(pregeneratedSerializerAssemblyAttribute.AssemblyName);

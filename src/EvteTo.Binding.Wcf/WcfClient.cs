@@ -44,8 +44,7 @@ namespace EvteTo.Binding.Wcf
             {
                 ThrowIfDisposed();
 
-                CookieContainer cookieContainer = ClientFactory.GetCookieContainer(Channel);
-                return cookieContainer;
+                return ClientFactory.GetCookieContainer(Channel);
             }
             set
             {
@@ -125,8 +124,7 @@ namespace EvteTo.Binding.Wcf
             {
                 ThrowIfDisposed();
 
-                CookieContainer cookieContainer = ClientFactory.GetCookieContainer(Channel);
-                return cookieContainer;
+                return ClientFactory.GetCookieContainer(Channel);
             }
             set
             {
